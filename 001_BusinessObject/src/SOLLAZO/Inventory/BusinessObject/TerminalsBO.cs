@@ -4,7 +4,6 @@ using System.Data;
 using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Business;
 using System.Runtime.Serialization;
-using MicroFour.StrataFrame.Configuration;
 using SOLLAZO.Framework.Business;
 using MicroFour.StrataFrame.Security;
 using System.ComponentModel;

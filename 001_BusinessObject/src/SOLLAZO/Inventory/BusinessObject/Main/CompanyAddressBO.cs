@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI.Windows.Forms;
-using SOLLAZO.Business.BL;
+using BusinessLayer = SOLLAZO.Framework.Business.BusinessLayer;
 namespace SOLLAZO.Inventory.BusinessObject.Main
 {
 	/// <summary>

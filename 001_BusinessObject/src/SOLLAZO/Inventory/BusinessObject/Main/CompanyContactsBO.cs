@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Security.Principal;
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.Resources;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 namespace SOLLAZO.Inventory.BusinessObject.Main

@@ -13,7 +13,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 {
     //Implements Class for access to the [JKInventory].[dbo].[CostCentres] Table:
     [Serializable()]
-    public class CostCentresBO : BusinessLayer
+    public class CostCentresBO : SOLLAZO.Framework.Business.BusinessLayer
     {
 		
         #region Business Object Members

@@ -13,7 +13,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 {
 	//Implements Class for access to the [JKInventory].[dbo].[Locations] Table:
     [Serializable()]
-    public class LocationsBO : BusinessLayer
+    public class LocationsBO : SOLLAZO.Framework.Business.BusinessLayer
     {
 		
         #region Business Object Members
