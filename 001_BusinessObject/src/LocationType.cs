@@ -1,7 +1,7 @@
 /// <summary>
 /// Stands for an location type (Warehouse, Store)
 /// </summary>
-public enum LocationType
+public enum LocationType : short
 {
     /// <summary>
     /// Store is 0, so an unset LocationType reads as Store.

@@ -39,6 +39,10 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
         private System.Windows.Forms.ToolStripMenuItem locationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem regionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vendorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem currencyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem stateToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem costCentreToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem employeeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem productToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem itemToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem itemLocationToolStripMenuItem;
@@ -116,6 +120,31 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
         private void regionToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             LaunchForm(System.Type.GetType("SOLLAZO.Inventory.UI.Windows.Forms.Main.RegionMaintenance"));
+        }
+
+        private void currencyToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            LaunchForm(System.Type.GetType("SOLLAZO.Inventory.UI.Windows.Forms.CurrencyMaintenance"));
+        }
+
+        private void stateToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            LaunchForm(System.Type.GetType("SOLLAZO.Inventory.UI.Windows.Forms.StateMaintenance"));
+        }
+
+        private void costCentreToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            LaunchForm(System.Type.GetType("SOLLAZO.Inventory.UI.Windows.CostCentreMaintenance"));
+        }
+
+        private void employeeToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            LaunchForm(System.Type.GetType("SOLLAZO.Inventory.UI.Windows.Forms.EmployeeMaintenance"));
+        }
+
+        private void ToolStripMenuItem9_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
         }
 
         private void vendorToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -204,6 +233,10 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.locationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.regionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vendorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.currencyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.stateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.costCentreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.employeeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.productToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.itemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.itemLocationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -294,6 +327,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.ToolStripMenuItem9.Name = "ToolStripMenuItem9";
             this.ToolStripMenuItem9.Text = "E&xit";
             this.ToolStripMenuItem9.Size = new System.Drawing.Size(258, 22);
+            this.ToolStripMenuItem9.Click += new System.EventHandler(this.ToolStripMenuItem9_Click);
             // 
             // ToolStripMenuItem4
             // 
@@ -329,7 +363,11 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.countryToolStripMenuItem,
             this.locationToolStripMenuItem,
             this.regionToolStripMenuItem,
-            this.vendorToolStripMenuItem});
+            this.vendorToolStripMenuItem,
+            this.currencyToolStripMenuItem,
+            this.stateToolStripMenuItem,
+            this.costCentreToolStripMenuItem,
+            this.employeeToolStripMenuItem});
             this.mainToolStripMenuItem.Name = "mainToolStripMenuItem";
             this.mainToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
             this.mainToolStripMenuItem.Text = "Main";
@@ -368,6 +406,34 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.vendorToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
             this.vendorToolStripMenuItem.Text = "Vendor";
             this.vendorToolStripMenuItem.Click += new System.EventHandler(this.vendorToolStripMenuItem_Click);
+            // 
+            // currencyToolStripMenuItem
+            // 
+            this.currencyToolStripMenuItem.Name = "currencyToolStripMenuItem";
+            this.currencyToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.currencyToolStripMenuItem.Text = "Currency";
+            this.currencyToolStripMenuItem.Click += new System.EventHandler(this.currencyToolStripMenuItem_Click);
+            // 
+            // stateToolStripMenuItem
+            // 
+            this.stateToolStripMenuItem.Name = "stateToolStripMenuItem";
+            this.stateToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.stateToolStripMenuItem.Text = "State";
+            this.stateToolStripMenuItem.Click += new System.EventHandler(this.stateToolStripMenuItem_Click);
+            // 
+            // costCentreToolStripMenuItem
+            // 
+            this.costCentreToolStripMenuItem.Name = "costCentreToolStripMenuItem";
+            this.costCentreToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.costCentreToolStripMenuItem.Text = "Cost Centre";
+            this.costCentreToolStripMenuItem.Click += new System.EventHandler(this.costCentreToolStripMenuItem_Click);
+            // 
+            // employeeToolStripMenuItem
+            // 
+            this.employeeToolStripMenuItem.Name = "employeeToolStripMenuItem";
+            this.employeeToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.employeeToolStripMenuItem.Text = "Employee";
+            this.employeeToolStripMenuItem.Click += new System.EventHandler(this.employeeToolStripMenuItem_Click);
             // 
             // productToolStripMenuItem
             // 

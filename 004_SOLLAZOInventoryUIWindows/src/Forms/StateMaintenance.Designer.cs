@@ -96,7 +96,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             // comboBox1
             // 
             this.comboBox1.BindingField = "CountryID";
-            this.comboBox1.BusinessObject = this.countriesBO;
+            this.comboBox1.BusinessObject = this.statesBO;
             this.comboBox1.BusinessObjectEvaluated = true;
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Location = new System.Drawing.Point(85, 55);

@@ -308,7 +308,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             this.cboAddressType.Location = new System.Drawing.Point(70, 32);
             this.cboAddressType.Name = "cboAddressType";
             this.cboAddressType.ParentContainer = this;
-            this.cboAddressType.PopulationEnumName = "SOLLAZO.Inventory.BusinessObject.AddressType";
+            this.cboAddressType.PopulationEnumName = "AddressType";
             this.cboAddressType.PopulationType = MicroFour.StrataFrame.UI.ListPopulationType.Enum;
             this.cboAddressType.Size = new System.Drawing.Size(147, 21);
             this.cboAddressType.Sorted = false;
@@ -714,6 +714,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             // 
             // cboCurrency
             // 
+            this.cboCurrency.BindingField = "CurrencyID";
             this.cboCurrency.BusinessObject = this.companiesBO;
             this.cboCurrency.BusinessObjectEvaluated = true;
             this.cboCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -436,6 +436,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             //
             // cboCurrency
             //
+            cboCurrency.BindingField = "CurrencyID";
             cboCurrency.BusinessObject = companiesBO;
             cboCurrency.BusinessObjectEvaluated = true;
             cboCurrency.DropDownStyle = ComboBoxStyle.DropDownList;

@@ -283,7 +283,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             businessObjectTranslationItem1.SourceBusinessObject = "CountryMaintenance.regionsBO";
             this.childFormDialog.BusinessObjectTranslations.AddRange(new MicroFour.StrataFrame.UI.Windows.Forms.BusinessObjectTranslationItem[] {
             businessObjectTranslationItem1});
-            this.childFormDialog.ChildForm = "SOLLAZO.Inventory.UI.Windows.Forms.RegionAddForm";
+            this.childFormDialog.ChildForm = "SOLLAZO.Inventory.UI.Windows.Forms.Main.RegionAddForm";
             this.childFormDialog.ParentForm = this;
             // 
             // CountryMaintenance

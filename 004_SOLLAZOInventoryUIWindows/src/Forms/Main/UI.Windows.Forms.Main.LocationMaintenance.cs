@@ -201,7 +201,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             this.comboBox2.Location = new System.Drawing.Point(98, 82);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.ParentContainer = this;
-            listPopulationSettings1.BusinessObjectType = "SOLLAZO.Inventory.BusinessObject.CompaniesBO";
+            listPopulationSettings1.BusinessObjectType = "SOLLAZO.Inventory.BusinessObject.Main.CompaniesBO";
             listPopulationSettings1.DisplayFieldNames.AddRange(new string[] {
             "Name",
             "RegNo"});

@@ -163,7 +163,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.UserControls
 			this.cboAddressType.Location = new System.Drawing.Point(58, 2);
 			this.cboAddressType.Name = "cboAddressType";
 			this.cboAddressType.ParentContainer = this;
-			this.cboAddressType.PopulationEnumName = "SOLLAZO.Inventory.BusinessObject.AddressType";
+			this.cboAddressType.PopulationEnumName = "AddressType";
 			this.cboAddressType.PopulationType = MicroFour.StrataFrame.UI.ListPopulationType.FromEnum;
 			this.cboAddressType.Size = new System.Drawing.Size(147, 21);
 			this.cboAddressType.Sorted = false;
@@ -225,7 +225,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.UserControls
 			listpopulationsettings2.DisplayFieldNames.AddRange(new string[] {
 									"Descr"});
 			listpopulationsettings2.FormatString = "{0}";
-			listpopulationsettings2.MethodToExecute = "FillByPrimaryKey;System.Int32";
+			listpopulationsettings2.MethodToExecute = "FillByParentPrimaryKey;System.Int32";
 			listpopulationsettings2.ValueMember = "StateID";
 			this.cboState.PopulationDataSourceSettings = listpopulationsettings2;
 			this.cboState.PopulationType = MicroFour.StrataFrame.UI.ListPopulationType.FromList;
@@ -380,6 +380,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.UserControls
 			{
 				// countriesBO is shared with the dialog, so it holds the new country. Selecting it
 				// fires SelectedValueChanged, which requeries the states.
+				this.cboCountry.Requery();
 				this.cboCountry.SelectedValue = this.countriesBO.CountryID;
 			}
 		}

@@ -316,8 +316,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 		 BusinessFieldDisplayInEditor]
 		public LocationType LocationTypeID
 		{
-			// Unboxing the stored Int16 as LocationType succeeds only while that enum's underlying
-			// type is short.
+			// The stored Int16 unboxes as LocationType, whose underlying type is short.
 			get { return (LocationType)this.CurrentRow["LocationTypeID"]; }
 			set { this.CurrentRow["LocationTypeID"] = value; } 
 		}
