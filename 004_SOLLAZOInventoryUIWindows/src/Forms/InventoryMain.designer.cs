@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using MicroFour.StrataFrame;
-using MicroFour.StrataFrame.Common;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.UI;

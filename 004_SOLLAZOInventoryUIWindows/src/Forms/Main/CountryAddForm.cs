@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.UI;
 using MicroFour.StrataFrame.UI.Windows.Forms;

@@ -3,11 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.UI;
 using MicroFour.StrataFrame.UI.Windows.Forms;
-using MicroFour.StrataFrame.Utilities;
 using MicroFour.StrataFrame.Business;
 
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 using MicroFour.StrataFrame.Business;
 

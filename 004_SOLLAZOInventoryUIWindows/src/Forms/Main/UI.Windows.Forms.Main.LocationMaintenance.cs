@@ -1,12 +1,9 @@
 using SOLLAZO.Inventory.BusinessObject.Main;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Data;
-using MicroFour.StrataFrame.Data.SqlClient;
-using MicroFour.StrataFrame.Data.OleDb;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI;
 using MicroFour.StrataFrame.UI.Windows.Forms;
-using MicroFour.StrataFrame.Utilities;
 
 namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 {

@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using MicroFour;
-using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 
-using DevExpress.XtraGrid.Views.Grid;
-using InventoryBusinessObject;
 
 namespace SOLLAZO.Inventory.UI.Windows.Forms.Product
 {

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using System.Resources;
 
 
-using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.UI;
 using MicroFour.StrataFrame.UI.Windows.Forms;
-using MicroFour.StrataFrame.Utilities;
 using MicroFour.StrataFrame.Business;
 
 namespace SOLLAZO.Inventory.UI.Windows.Forms.UserControls

@@ -1,8 +1,5 @@
 using MicroFour.StrataFrame.Application;
 using MicroFour.StrataFrame.Data;
-using MicroFour.StrataFrame.Data.SqlClient;
-using MicroFour.StrataFrame.Data.OleDb;
-using MicroFour.StrataFrame.Messaging;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI;
 using MicroFour.StrataFrame.UI.Windows.Forms;
