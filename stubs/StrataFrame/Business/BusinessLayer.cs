@@ -335,7 +335,7 @@ namespace MicroFour.StrataFrame.Business
             FillDataTable(sql, new object[0]);
         }
 
-        private void FillDataTable(string sql, object[] parameters)
+        internal void FillDataTable(string sql, object[] parameters)
         {
             _table.Clear();
             DataLayer.Fill(this, _table, sql, parameters);
