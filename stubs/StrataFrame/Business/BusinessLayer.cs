@@ -282,7 +282,7 @@ namespace MicroFour.StrataFrame.Business
         /// <summary>
         /// Checks the required fields of every changed row, then the rules of the current row.
         /// </summary>
-        private bool CheckRules()
+        internal bool CheckRules()
         {
             BrokenRules.Clear();
             foreach (DataRow row in _table.Rows)

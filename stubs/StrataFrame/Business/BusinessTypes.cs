@@ -18,7 +18,7 @@ namespace MicroFour.StrataFrame.Business
 
     public enum BusinessUndoType { AllRows, CurrentRowOnly }
 
-    public enum IncludeInFormTypeOptions { ChildFormSelect, SelectedBusinessObjects }
+    public enum IncludeInFormTypeOptions { PrimaryBusinessObject, ChildFormSelect, SelectedBusinessObjects }
 
     public class RequiredField
     {

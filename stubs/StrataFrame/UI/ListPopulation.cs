@@ -18,7 +18,7 @@ namespace MicroFour.StrataFrame.UI
         CustomList
     }
 
-    public enum PopulateOnLoadOptions { None, No }
+    public enum PopulateOnLoadOptions { FormLoad, None, No }
 
     public enum ThemedGroupBoxTitleType
     {

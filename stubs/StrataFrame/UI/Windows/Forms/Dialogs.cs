@@ -59,6 +59,11 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public BusinessLayer BusinessObjectToPopulate { get; set; }
         public string BusinessObjectType { get; set; }
         public List<SearchFieldItem> SearchFields { get { return _SearchFields; } }
+
+        public DialogResult ShowDialog()
+        {
+            return DialogResult.Cancel;
+        }
     }
 
     public class BrowseResultsPopulationSettings

@@ -1,8 +1,12 @@
 // Stand-in for the application framework's standard form, the base of the program's forms.
 namespace MicroFour.StrataFrame.UI.Windows.Forms
 {
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Forms;
     using MicroFour.StrataFrame.Business;
+    using MicroFour.StrataFrame.Data;
 
     public class StandardForm : BaseForm
     {
@@ -14,6 +18,10 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public Control FocusControlOnAdd { get; set; }
         public Control FocusControlOnEdit { get; set; }
 
+        /// <summary>
+        /// Left unset, an action works on PrimaryBusinessObject alone; set, on every business
+        /// object of the form whose matching IncludeInForm flag is true.
+        /// </summary>
         public IncludeInFormTypeOptions IncludeInFormAddType { get; set; }
         public IncludeInFormTypeOptions IncludeInFormDeleteType { get; set; }
         public IncludeInFormTypeOptions IncludeInFormEditType { get; set; }
@@ -21,24 +29,78 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public IncludeInFormTypeOptions IncludeInFormSaveType { get; set; }
         public IncludeInFormTypeOptions IncludeInFormUndoType { get; set; }
 
+        /// <summary>
+        /// The business objects an action works on, parents before their children.
+        /// </summary>
+        private List<BusinessLayer> Included(IncludeInFormTypeOptions type, Func<BusinessLayer, bool> included)
+        {
+            IEnumerable<BusinessLayer> businessObjects = type == IncludeInFormTypeOptions.PrimaryBusinessObject
+                ? new[] { PrimaryBusinessObject }.Where(b => b != null)
+                : BusinessObjects.Where(included);
+            return businessObjects.OrderBy(b => Depth(b)).ToList();
+        }
+
+        private static int Depth(BusinessLayer businessObject)
+        {
+            return businessObject.ParentBusinessObject == null ? 0 : 1 + Depth(businessObject.ParentBusinessObject);
+        }
+
         public void Add()
         {
-            if (PrimaryBusinessObject != null) PrimaryBusinessObject.Add();
+            foreach (BusinessLayer businessObject in Included(IncludeInFormAddType, b => b.IncludeInFormAdd)) businessObject.Add();
+            if (FocusControlOnAdd != null) FocusControlOnAdd.Focus();
         }
 
         public void Edit()
         {
-            if (PrimaryBusinessObject != null) PrimaryBusinessObject.Edit();
+            foreach (BusinessLayer businessObject in Included(IncludeInFormEditType, b => b.IncludeInFormEdit)) businessObject.Edit();
+            if (FocusControlOnEdit != null) FocusControlOnEdit.Focus();
         }
 
-        public void Save()
+        /// <summary>
+        /// Saves nothing while any business object breaks a rule; the broken rules are shown.
+        /// </summary>
+        public SaveUndoResult Save()
         {
-            if (PrimaryBusinessObject != null) PrimaryBusinessObject.Save();
+            List<BusinessLayer> businessObjects = Included(IncludeInFormSaveType, b => b.IncludeInFormSave);
+            List<BrokenRule> brokenRules = businessObjects.Where(b => !b.CheckRules()).SelectMany(b => b.BrokenRules).ToList();
+            if (brokenRules.Count > 0)
+            {
+                ShowBrokenRules(brokenRules);
+                return SaveUndoResult.FailedValidation;
+            }
+            foreach (BusinessLayer businessObject in businessObjects) businessObject.Save();
+            return SaveUndoResult.Success;
         }
 
         public void Undo()
         {
-            if (PrimaryBusinessObject != null) PrimaryBusinessObject.Undo(BusinessUndoType.CurrentRowOnly);
+            foreach (BusinessLayer businessObject in Included(IncludeInFormUndoType, b => b.IncludeInFormUndo)) businessObject.Undo(BusinessUndoType.CurrentRowOnly);
+        }
+
+        public void Delete()
+        {
+            foreach (BusinessLayer businessObject in Included(IncludeInFormDeleteType, b => b.IncludeInFormDelete).AsEnumerable().Reverse()) businessObject.DeleteCurrentRow();
+        }
+
+        public void Navigate(BusinessNavigationDirection direction)
+        {
+            foreach (BusinessLayer businessObject in Included(IncludeInFormNavigateType, b => b.IncludeInFormNavigate)) businessObject.Navigate(direction, 0);
+        }
+
+        /// <summary>
+        /// Lists the broken rules, field and message, in a window beside the form.
+        /// </summary>
+        private void ShowBrokenRules(List<BrokenRule> brokenRules)
+        {
+            Form window = new Form();
+            window.Text = "Broken Rules";
+            window.StartPosition = FormStartPosition.CenterParent;
+            ListBox list = new ListBox();
+            list.Dock = DockStyle.Fill;
+            list.Items.AddRange(brokenRules.Select(r => (object)(r.FieldName + ": " + r.Message)).ToArray());
+            window.Controls.Add(list);
+            window.Show(this);
         }
     }
 }
