@@ -48,5 +48,71 @@ namespace TestCompaniesBOModel {
             Assert.AreEqual("Ringgit", TestDatabase.Scalar("SELECT Descr FROM Currencies"));
             form.Close();
         }
+
+        [TestMethod()]
+        public void CompanyIsSavedWithAddressAndContact() {
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
+            CompanyMaintenance form = Open<CompanyMaintenance>();
+            Click(form, "New");
+            Field<Textbox>(form, "txtCompanyName").Text = "Sollazo";
+            Field<Textbox>(form, "txtRegNo").Text = "R1";
+            Field<System.Windows.Forms.ComboBox>(form, "cboAddressType").SelectedValue = AddressType.Office;
+            Field<System.Windows.Forms.ComboBox>(form, "cboCountry").SelectedValue = 1;
+            Field<System.Windows.Forms.ComboBox>(form, "cboState").SelectedValue = 1;
+            Field<Textbox>(form, "txtAddr1").Text = "1 Jalan";
+            Field<Textbox>(form, "txtCity").Text = "Ipoh";
+            Field<Textbox>(form, "txtPostal").Text = "30000";
+            Field<System.Windows.Forms.ComboBox>(form, "comboBox1").SelectedValue = ContactType.Office;
+            Field<Textbox>(form, "textbox3").Text = "Lee";
+            Click(form, "Save");
+            Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
+                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND t.ContactPerson = 'Lee'"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void StateIsSavedUnderItsCountry() {
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'), ('Japan')");
+            StateMaintenance form = Open<StateMaintenance>();
+            Click(form, "New");
+            Field<System.Windows.Forms.ComboBox>(form, "comboBox1").SelectedValue = 2;
+            Field<Textbox>(form, "textbox1").Text = "Tokyo";
+            Click(form, "Save");
+            Assert.AreEqual(2, TestDatabase.Scalar("SELECT CountryID FROM States WHERE Descr = 'Tokyo'"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void CostCentreIsAddedAndSaved() {
+            SOLLAZO.Inventory.UI.Windows.CostCentreMaintenance form = Open<SOLLAZO.Inventory.UI.Windows.CostCentreMaintenance>();
+            Click(form, "New");
+            Field<Textbox>(form, "textbox1").Text = "Sales";
+            Click(form, "Save");
+            Assert.AreEqual("Sales", TestDatabase.Scalar("SELECT Descr FROM CostCentres"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void NavigationAndUndoShowTheCurrentRow() {
+            CurrencyMaintenance form = Open<CurrencyMaintenance>();
+            Textbox description = Field<Textbox>(form, "textbox1");
+            foreach (string currency in new[] { "MYR", "USD" }) {
+                Click(form, "New");
+                description.Text = currency;
+                Click(form, "Save");
+            }
+            Click(form, "First");
+            Assert.AreEqual("MYR", description.Text);
+            Click(form, "Edit");
+            description.Text = "EUR";
+            Click(form, "Undo");
+            Assert.AreEqual("MYR", description.Text);
+            Assert.IsTrue(description.ReadOnly);
+            Click(form, "Next");
+            Assert.AreEqual("USD", description.Text);
+            Click(form, "Delete");
+            Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Currencies"));
+            form.Close();
+        }
     }
 }
