@@ -50,6 +50,44 @@ namespace TestCompaniesBOModel {
         }
 
         [TestMethod()]
+        public void RegionIsAddedAndSaved() {
+            RegionMaintenance form = Open<RegionMaintenance>();
+            Click(form, "New");
+            Field<Textbox>(form, "textbox1").Text = "Asia";
+            Click(form, "Save");
+            Assert.AreEqual("Asia", TestDatabase.Scalar("SELECT Descr FROM Regions"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void EmptyDescriptionShowsTheBrokenRuleAndWritesNothing() {
+            RegionMaintenance form = Open<RegionMaintenance>();
+            Click(form, "New");
+            Click(form, "Save");
+            ListBox brokenRules = (ListBox)form.OwnedForms.Single().Controls[0];
+            Assert.AreEqual("Descr: Descr is required.", brokenRules.Items[0]);
+            Assert.AreEqual(0L, TestDatabase.Scalar("SELECT COUNT(*) FROM Regions"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void LocationListsCompaniesAndTypesAndSaves() {
+            TestDatabase.Scalar("INSERT INTO Companies (Name, RegNo) VALUES ('Sollazo', 'R1')");
+            LocationMaintenance form = Open<LocationMaintenance>();
+            System.Windows.Forms.ComboBox companies = Field<System.Windows.Forms.ComboBox>(form, "comboBox2");
+            System.Windows.Forms.ComboBox types = Field<System.Windows.Forms.ComboBox>(form, "comboBox1");
+            Assert.AreEqual("Sollazo,R1", companies.GetItemText(companies.Items[0]));
+            Assert.AreEqual(2, types.Items.Count);
+            Click(form, "New");
+            Field<Textbox>(form, "textbox1").Text = "Store 1";
+            companies.SelectedIndex = 0;
+            types.SelectedValue = LocationType.Warehouse;
+            Click(form, "Save");
+            Assert.AreEqual(1, TestDatabase.Scalar("SELECT LocationTypeID FROM Locations WHERE CompanyID = 1"));
+            form.Close();
+        }
+
+        [TestMethod()]
         public void CompanyIsSavedWithAddressAndContact() {
             TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
             CompanyMaintenance form = Open<CompanyMaintenance>();
