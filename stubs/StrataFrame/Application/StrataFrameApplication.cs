@@ -46,7 +46,7 @@ namespace MicroFour.StrataFrame.Application
         private static void OnThreadException(object sender, ThreadExceptionEventArgs e)
         {
             if (UnhandledExceptionFound != null) UnhandledExceptionFound(new UnhandledExceptionFoundEventArgs());
-            MessageBox.Show(e.Exception.ToString(), "Unhandled Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(e.Exception.Message, "Unhandled Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
