@@ -83,7 +83,7 @@ namespace TestCompaniesBOModel {
             companies.SelectedIndex = 0;
             types.SelectedValue = LocationType.Warehouse;
             Click(form, "Save");
-            Assert.AreEqual(1, TestDatabase.Scalar("SELECT LocationTypeID FROM Locations WHERE CompanyID = 1"));
+            Assert.AreEqual((short)1, TestDatabase.Scalar("SELECT LocationTypeID FROM Locations WHERE CompanyID = 1"));
             form.Close();
         }
 

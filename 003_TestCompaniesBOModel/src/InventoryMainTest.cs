@@ -4,11 +4,17 @@ namespace TestCompaniesBOModel {
     using System.Reflection;
     using System.Windows.Forms;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using MicroFour.StrataFrame.Data;
     using SOLLAZO.Inventory.UI.Windows.Forms;
 
     [TestClass()]
+    [DeploymentItem("JKInventory.sql")]
     public class InventoryMainTest {
+
+        [TestInitialize()]
+        public void CreateDatabase() {
+            // A registered data source keeps SetDataSources from showing its warning box.
+            TestDatabase.Create();
+        }
 
         /// <summary>
         /// Runs AppMain.Main, which attaches its handlers and starts the application; the main
@@ -16,8 +22,6 @@ namespace TestCompaniesBOModel {
         /// </summary>
         [TestMethod()]
         public void StartUpOpensInventoryMainTest() {
-            // A registered data source keeps SetDataSources from showing its warning box.
-            DataBasics.DataSources["JKInventory"] = "Data Source=JKInventory.db";
             Type mainWindow = null;
             EventHandler closeMain = (sender, e) => {
                 Form form = Application.OpenForms.Cast<Form>().FirstOrDefault();
@@ -47,7 +51,7 @@ namespace TestCompaniesBOModel {
                     .Where(menu => menu.Text == "Main" || menu.Text == "Product")
                     .SelectMany(menu => menu.DropDownItems.OfType<ToolStripMenuItem>())
                     .Where(item => !missing.Contains(item.Text)).ToArray();
-                Assert.AreEqual(9, items.Length);
+                Assert.AreEqual(13, items.Length);
                 foreach (ToolStripMenuItem item in items) {
                     Form[] before = main.MdiChildren;
                     item.PerformClick();
