@@ -2,8 +2,11 @@
 // browse dialog, with their settings.
 namespace MicroFour.StrataFrame.UI.Windows.Forms
 {
+    using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
     using MicroFour.StrataFrame.Business;
 
@@ -13,6 +16,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
     /// </summary>
     public class ChildFormDialog : Component
     {
+        private static readonly string[] BusinessObjectProperties = { "BusinessObject", "PrimaryBusinessObject", "ParentBusinessObject" };
         private readonly List<BusinessObjectTranslationItem> _BusinessObjectTranslations = new List<BusinessObjectTranslationItem>();
 
         public ChildFormDialog(IContainer container)
@@ -25,11 +29,87 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public List<BusinessObjectTranslationItem> BusinessObjectTranslations { get { return _BusinessObjectTranslations; } }
 
         /// <summary>
-        /// The stand-in does not show the child form yet.
+        /// Creates ChildForm, gives it the parent's business objects in place of its own, shows it
+        /// over ParentForm and returns its DialogResult. The owner of a source ("Type.field") is
+        /// ParentForm or a control on it whose type has that name; an item whose owner is not
+        /// found is skipped. The child's own objects are put back before it is disposed.
         /// </summary>
         public DialogResult ShowDialog()
         {
-            return DialogResult.Cancel;
+            using (Form child = (Form)Activator.CreateInstance(FindType(ChildForm)))
+            {
+                List<Action> restore = new List<Action>();
+                foreach (BusinessObjectTranslationItem item in BusinessObjectTranslations)
+                {
+                    string[] source = item.SourceBusinessObject.Split('.');
+                    string[] destination = item.DestinationBusinessObject.Split('.');
+                    Control owner = FindOwner(ParentForm, source[0]);
+                    Control target = FindOwner(child, destination[0]);
+                    if (owner == null || target == null) continue;
+                    object shared = Fields(owner.GetType()).First(f => f.Name == source[1]).GetValue(owner);
+                    FieldInfo field = Fields(target.GetType()).First(f => f.Name == destination[1]);
+                    object own = field.GetValue(target);
+                    Swap(target, field, own, shared);
+                    restore.Add(() => Swap(target, field, shared, own));
+                }
+                try
+                {
+                    return child.ShowDialog(ParentForm);
+                }
+                finally
+                {
+                    restore.ForEach(a => a());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Finds a type by its full name in every loaded assembly.
+        /// </summary>
+        internal static Type FindType(string name)
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
+        }
+
+        private static Control FindOwner(Control root, string typeName)
+        {
+            if (root == null || root.GetType().Name == typeName) return root;
+            return root.Controls.Cast<Control>().Select(c => FindOwner(c, typeName)).FirstOrDefault(c => c != null);
+        }
+
+        private static IEnumerable<FieldInfo> Fields(Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                foreach (FieldInfo field in t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    yield return field;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the owner's field to the other business object, and points whatever referred to the
+        /// one it held there too: the owner's PrimaryBusinessObject and list of business objects,
+        /// and the BusinessObject or ParentBusinessObject of the controls and components in its
+        /// fields.
+        /// </summary>
+        private static void Swap(Control owner, FieldInfo field, object from, object to)
+        {
+            field.SetValue(owner, to);
+            foreach (object part in Fields(owner.GetType()).Select(f => f.GetValue(owner)).Where(v => v is Component).Concat(new object[] { owner }))
+            {
+                foreach (PropertyInfo property in part.GetType().GetProperties())
+                {
+                    if (BusinessObjectProperties.Contains(property.Name) && property.CanWrite && property.GetValue(part, null) == from)
+                    {
+                        property.SetValue(part, to, null);
+                    }
+                }
+            }
+            BaseForm form = owner as BaseForm;
+            int index = form == null ? -1 : form.BusinessObjects.IndexOf(from as BusinessLayer);
+            if (index >= 0) form.BusinessObjects[index] = (BusinessLayer)to;
         }
     }
 
