@@ -5,10 +5,13 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using MicroFour.StrataFrame.Business;
+    using Win = System.Windows.Forms;
 
     /// <summary>
     /// Shows ChildForm (a form type name) modally; the child's business objects named in
@@ -139,6 +142,128 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public BusinessLayer BusinessObjectToPopulate { get; set; }
         public string BusinessObjectType { get; set; }
         public List<SearchFieldItem> SearchFields { get { return _SearchFields; } }
+
+        /// <summary>
+        /// A search window: one input per visible search field, a Search button, the results, OK
+        /// and Cancel. On OK the records found are loaded into BusinessObjectToPopulate and the
+        /// chosen one is made current; Cancel, or OK with nothing chosen, leaves it as it was.
+        /// </summary>
+        public DialogResult ShowDialog()
+        {
+            BusinessLayer found = NewBusinessObject(BusinessObjectType);
+            List<SearchFieldItem> fields = SearchFields.Where(f => f.Visible).ToList();
+            List<Control> inputs = new List<Control>();
+            string sql = null;
+            object[] parameters = null;
+            using (Form window = new Form())
+            {
+                window.Text = "Browse";
+                window.StartPosition = FormStartPosition.CenterParent;
+                int y = 10;
+                foreach (SearchFieldItem field in fields)
+                {
+                    window.Controls.Add(new Win.Label { Text = field.FieldLabelText, Location = new Point(10, y + 3), AutoSize = true });
+                    Control input = field.PopulationDataSourceSettings == null
+                        ? new Win.TextBox { Text = field.InitialValue }
+                        : (Control)NewList(field.PopulationDataSourceSettings);
+                    input.Name = field.FieldName;
+                    input.SetBounds(160, y, 250, 20);
+                    window.Controls.Add(input);
+                    inputs.Add(input);
+                    y += 27;
+                }
+                Win.Button search = new Win.Button { Name = "Search", Text = "Search", Location = new Point(335, y) };
+                Win.ListView results = new Win.ListView { Name = "Results", View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false };
+                results.SetBounds(10, y + 30, 400, 200);
+                foreach (BrowseColumnItem column in BrowseResultsLayout.BrowseColumns)
+                {
+                    results.Columns.Add(column.ColumnHeaderText, column.ColumnHeaderWidth, column.ColumnTextAlignment);
+                }
+                Win.Button ok = new Win.Button { Name = "OK", Text = "OK", DialogResult = DialogResult.OK, Location = new Point(254, y + 240) };
+                Win.Button cancel = new Win.Button { Name = "Cancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(335, y + 240) };
+                search.Click += delegate
+                {
+                    parameters = Query(fields, inputs, found.TableName, out sql);
+                    found.FillDataTable(sql, parameters);
+                    results.Items.Clear();
+                    foreach (object[] values in Rows(found, BrowseResultsLayout.DisplayFieldNames))
+                    {
+                        results.Items.Add(new ListViewItem(BrowseResultsLayout.BrowseColumns.Select(c => string.Format(c.FormatString, values)).ToArray()));
+                    }
+                };
+                window.Controls.AddRange(new Control[] { search, results, ok, cancel });
+                window.AcceptButton = search;
+                window.CancelButton = cancel;
+                window.ClientSize = new Size(420, y + 273);
+                if (window.ShowDialog(BusinessObjectToPopulate.ParentContainer) != DialogResult.OK || results.SelectedIndices.Count == 0)
+                {
+                    return DialogResult.Cancel;
+                }
+                BusinessObjectToPopulate.FillDataTable(sql, parameters);
+                BusinessObjectToPopulate.Navigate(BusinessNavigationDirection.Absolute, results.SelectedIndices[0]);
+                return DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// The query over the inputs that are filled in, and its parameter values.
+        /// </summary>
+        private static object[] Query(List<SearchFieldItem> fields, List<Control> inputs, string table, out string sql)
+        {
+            List<string> conditions = new List<string>();
+            List<object> values = new List<object>();
+            for (int i = 0; i < fields.Count; i++)
+            {
+                Win.ComboBox list = inputs[i] as Win.ComboBox;
+                object value = list != null ? ((List<object>)list.Tag)[list.SelectedIndex] : inputs[i].Text.Trim();
+                if (value == null || "".Equals(value)) continue;
+                bool begins = fields[i].DefaultSearchStyle == BrowseDialogAllSearchTypes.Begins;
+                conditions.Add("[" + fields[i].FieldName + "] " + (begins ? "LIKE" : "=") + " @p" + values.Count);
+                values.Add(begins ? value + "%" : value);
+            }
+            sql = "SELECT * FROM [" + table + "]" + (conditions.Count > 0 ? " WHERE " + string.Join(" AND ", conditions) : "");
+            return values.ToArray();
+        }
+
+        /// <summary>
+        /// A drop-down list of the rows MethodToExecute loads, after an empty first entry; Tag
+        /// holds the ValueMember of each entry.
+        /// </summary>
+        private static Win.ComboBox NewList(ListPopulationSettings settings)
+        {
+            BusinessLayer source = NewBusinessObject(settings.BusinessObjectType);
+            source.GetType().GetMethod(settings.MethodToExecute.Split(';')[0], Type.EmptyTypes).Invoke(source, null);
+            Win.ComboBox list = new Win.ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+            List<object> values = new List<object> { null };
+            list.Items.Add("");
+            foreach (object[] row in Rows(source, settings.DisplayFieldNames.Concat(new[] { settings.ValueMember })))
+            {
+                list.Items.Add(string.Format(settings.FormatString, row));
+                values.Add(row[row.Length - 1]);
+            }
+            list.Tag = values;
+            list.SelectedIndex = 0;
+            return list;
+        }
+
+        private static BusinessLayer NewBusinessObject(string typeName)
+        {
+            return (BusinessLayer)Activator.CreateInstance(ChildFormDialog.FindType(typeName));
+        }
+
+        /// <summary>
+        /// The values of the fields in each row of the business object, in row order.
+        /// </summary>
+        private static List<object[]> Rows(BusinessLayer businessObject, IEnumerable<string> fieldNames)
+        {
+            List<object[]> rows = new List<object[]>();
+            for (int i = 0; i < businessObject.Count; i++)
+            {
+                businessObject.Navigate(BusinessNavigationDirection.Absolute, i);
+                rows.Add(fieldNames.Select(f => businessObject.CurrentRow[f]).ToArray());
+            }
+            return rows;
+        }
     }
 
     public class BrowseResultsPopulationSettings
