@@ -10,6 +10,8 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 
     public class StandardForm : BaseForm
     {
+        private Form _BrokenRulesWindow;
+
         /// <summary>
         /// The business object the form's actions work on; null on forms without one.
         /// </summary>
@@ -62,6 +64,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         /// </summary>
         public SaveUndoResult Save()
         {
+            if (_BrokenRulesWindow != null) _BrokenRulesWindow.Close();
             List<BusinessLayer> businessObjects = Included(IncludeInFormSaveType, b => b.IncludeInFormSave);
             List<BrokenRule> brokenRules = businessObjects.Where(b => !b.CheckRules()).SelectMany(b => b.BrokenRules).ToList();
             if (brokenRules.Count > 0)
@@ -89,11 +92,11 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         }
 
         /// <summary>
-        /// Lists the broken rules, field and message, in a window beside the form.
+        /// Lists the broken rules, field and message, in a window beside the form until the next Save.
         /// </summary>
         private void ShowBrokenRules(List<BrokenRule> brokenRules)
         {
-            Form window = new Form();
+            Form window = _BrokenRulesWindow = new Form();
             window.Text = "Broken Rules";
             window.StartPosition = FormStartPosition.CenterParent;
             ListBox list = new ListBox();
