@@ -141,7 +141,13 @@ namespace MicroFour.StrataFrame.Business
         /// </summary>
         public List<BrokenRule> BrokenRules { get; private set; }
 
-        internal DataTable CurrentDataTable { get { return _table; } }
+        /// <summary>
+        /// The values of the fields in each row shown, in row order.
+        /// </summary>
+        internal List<object[]> FieldValues(IEnumerable<string> fieldNames)
+        {
+            return _rows.Select(r => fieldNames.Select(f => r[f]).ToArray()).ToList();
+        }
 
         internal PropertyDescriptor GetPropertyDescriptor(string fieldName)
         {

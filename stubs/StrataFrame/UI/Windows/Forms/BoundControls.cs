@@ -125,11 +125,10 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
                 foreach (Type parameterType in parameterTypes) e.Parameters.Add(new ListPopulatingParameter());
                 if (ListPopulating != null) ListPopulating(e);
                 businessObject.GetType().GetMethod(method[0], parameterTypes).Invoke(businessObject, e.Parameters.Select(p => p.Value).ToArray());
-                for (int i = 0; i < businessObject.Count; i++)
+                // The value member comes last, after the display fields that FormatString uses.
+                foreach (object[] values in businessObject.FieldValues(settings.DisplayFieldNames.Concat(new[] { settings.ValueMember })))
                 {
-                    businessObject.Navigate(BusinessNavigationDirection.Absolute, i);
-                    object[] values = settings.DisplayFieldNames.Select(f => businessObject.CurrentRow[f]).ToArray();
-                    items.Add(new KeyValuePair<string, object>(string.Format(settings.FormatString, values), businessObject.CurrentRow[settings.ValueMember]));
+                    items.Add(new KeyValuePair<string, object>(string.Format(settings.FormatString, values), values[values.Length - 1]));
                 }
             }
             _Populating = true;

@@ -179,7 +179,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
                     parameters = Query(fields, inputs, found.TableName, out sql);
                     found.FillDataTable(sql, parameters);
                     results.Items.Clear();
-                    foreach (object[] values in Rows(found, BrowseResultsLayout.DisplayFieldNames))
+                    foreach (object[] values in found.FieldValues(BrowseResultsLayout.DisplayFieldNames))
                     {
                         results.Items.Add(new ListViewItem(BrowseResultsLayout.BrowseColumns.Select(c => string.Format(c.FormatString, values)).ToArray()));
                     }
@@ -220,20 +220,6 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         private static BusinessLayer NewBusinessObject(string typeName)
         {
             return (BusinessLayer)Activator.CreateInstance(FieldBinding.FindType(typeName));
-        }
-
-        /// <summary>
-        /// The values of the fields in each row of the business object, in row order.
-        /// </summary>
-        private static List<object[]> Rows(BusinessLayer businessObject, IEnumerable<string> fieldNames)
-        {
-            List<object[]> rows = new List<object[]>();
-            for (int i = 0; i < businessObject.Count; i++)
-            {
-                businessObject.Navigate(BusinessNavigationDirection.Absolute, i);
-                rows.Add(fieldNames.Select(f => businessObject.CurrentRow[f]).ToArray());
-            }
-            return rows;
         }
     }
 

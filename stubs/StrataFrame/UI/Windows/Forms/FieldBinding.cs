@@ -30,8 +30,6 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         /// </summary>
         public bool Refreshing { get; private set; }
 
-        public bool IgnoreManageReadOnlyState { get; set; }
-
         public BusinessLayer BusinessObject
         {
             get { return _businessObject; }
@@ -105,7 +103,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
             {
                 Refreshing = false;
             }
-            if (!IgnoreManageReadOnlyState) _setEditable(IsEditing);
+            _setEditable(IsEditing);
         }
 
         private void BusinessObject_Navigated(NavigatedEventArgs e)
