@@ -248,7 +248,7 @@ namespace MicroFour.StrataFrame.Business
         private void RefreshRows(int index)
         {
             DataRow current = CurrentRow;
-            _rows = _table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && BelongsToParent(r)).ToList();
+            _rows = _table.Rows.Cast<DataRow>().Where(BelongsToParent).ToList();
             _index = _rows.Contains(current) ? _rows.IndexOf(current) : Math.Max(0, Math.Min(index, _rows.Count - 1));
             if (_rows.Count == 0) _index = -1;
             OnNavigated();
@@ -392,10 +392,6 @@ namespace MicroFour.StrataFrame.Business
                         + " WHERE " + KeyCondition(columns.Length);
                     DataLayer.Execute(this, sql, columns.Select(c => row[c]).Concat(KeyValues(row)).ToArray());
                 }
-                else if (row.RowState == DataRowState.Deleted)
-                {
-                    DataLayer.Execute(this, "DELETE FROM [" + TableName + "] WHERE " + KeyCondition(0), KeyValues(row));
-                }
             }
             _table.AcceptChanges();
             SetEditingState(BusinessEditingState.Idle);
@@ -416,7 +412,7 @@ namespace MicroFour.StrataFrame.Business
             string foreignKey = relationship.ForeignKeyField[i];
             foreach (DataRow row in _table.Rows)
             {
-                if (row.RowState != DataRowState.Deleted && object.Equals(row[foreignKey], oldKey))
+                if (object.Equals(row[foreignKey], oldKey))
                 {
                     row[foreignKey] = Convert.ChangeType(newKey, _table.Columns[foreignKey].DataType);
                 }
