@@ -14,3 +14,6 @@ CREATE TABLE [CompanyContacts] ([CompanyID] int NOT NULL, [ContactTypeID] int NO
 CREATE TABLE [CostCentres] ([CostCentreID] INTEGER PRIMARY KEY, [Descr] nvarchar(30) NOT NULL);
 CREATE TABLE [Locations] ([LocationID] INTEGER PRIMARY KEY, [Descr] nvarchar(30) NOT NULL, [LocationTypeID] smallint,
     [CostCentreID] smallint, [CompanyID] smallint);
+CREATE TABLE [Terminals] ([TerminalID] INTEGER PRIMARY KEY, [Descr] nvarchar(30) NOT NULL, [LocationID] smallint);
+CREATE TABLE [ExRates] ([CurrencyID] int NOT NULL, [ExCurrencyID] int NOT NULL, [Rate] money, [unit] int,
+    PRIMARY KEY ([CurrencyID], [ExCurrencyID]));
