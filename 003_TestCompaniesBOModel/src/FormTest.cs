@@ -92,6 +92,29 @@ namespace TestCompaniesBOModel {
             TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
             CompanyMaintenance form = Open<CompanyMaintenance>();
             Click(form, "New");
+            FillCompany(form);
+            Click(form, "Save");
+            Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
+                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND t.ContactPerson = 'Lee'"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void UndoOfANewCompanyLeavesNoRowsToSave() {
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
+            CompanyMaintenance form = Open<CompanyMaintenance>();
+            Click(form, "New");
+            Click(form, "Undo");
+            Click(form, "New");
+            FillCompany(form);
+            Click(form, "Save");
+            Assert.AreEqual(0, form.OwnedForms.Length);
+            Assert.AreEqual("1,1,1", TestDatabase.Scalar("SELECT (SELECT COUNT(*) FROM Companies) || ',' || (SELECT COUNT(*) FROM CompanyAddress)"
+                + " || ',' || (SELECT COUNT(*) FROM CompanyContacts)"));
+            form.Close();
+        }
+
+        private static void FillCompany(CompanyMaintenance form) {
             Field<Textbox>(form, "txtCompanyName").Text = "Sollazo";
             Field<Textbox>(form, "txtRegNo").Text = "R1";
             Field<System.Windows.Forms.ComboBox>(form, "cboAddressType").SelectedValue = AddressType.Office;
@@ -102,10 +125,6 @@ namespace TestCompaniesBOModel {
             Field<Textbox>(form, "txtPostal").Text = "30000";
             Field<System.Windows.Forms.ComboBox>(form, "comboBox1").SelectedValue = ContactType.Office;
             Field<Textbox>(form, "textbox3").Text = "Lee";
-            Click(form, "Save");
-            Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
-                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND t.ContactPerson = 'Lee'"));
-            form.Close();
         }
 
         [TestMethod()]

@@ -188,8 +188,8 @@ namespace MicroFour.StrataFrame.Business
         {
             if (undoType == BusinessUndoType.AllRows) _table.RejectChanges();
             else if (CurrentRow != null) CurrentRow.RejectChanges();
-            SetEditingState(BusinessEditingState.Idle);
             RefreshRows(_index);
+            SetEditingState(BusinessEditingState.Idle);
             if (AfterUndo != null) AfterUndo(new AfterSaveUndoEventArgs());
         }
 

@@ -76,9 +76,12 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
             return SaveUndoResult.Success;
         }
 
+        /// <summary>
+        /// Undoes children before their parents: a parent's undo would hide the children's new rows.
+        /// </summary>
         public void Undo()
         {
-            foreach (BusinessLayer businessObject in Included(IncludeInFormUndoType, b => b.IncludeInFormUndo)) businessObject.Undo(BusinessUndoType.CurrentRowOnly);
+            foreach (BusinessLayer businessObject in Included(IncludeInFormUndoType, b => b.IncludeInFormUndo).AsEnumerable().Reverse()) businessObject.Undo(BusinessUndoType.CurrentRowOnly);
         }
 
         public void Delete()
