@@ -92,7 +92,7 @@ namespace TestCompaniesBOModel {
             TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
             CompanyMaintenance form = Open<CompanyMaintenance>();
             Click(form, "New");
-            FillCompany(form);
+            FillCompany(form, form);
             Click(form, "Save");
             Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
                 + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND t.ContactPerson = 'Lee'"));
@@ -106,7 +106,7 @@ namespace TestCompaniesBOModel {
             Click(form, "New");
             Click(form, "Undo");
             Click(form, "New");
-            FillCompany(form);
+            FillCompany(form, form);
             Click(form, "Save");
             Assert.AreEqual(0, form.OwnedForms.Length);
             Assert.AreEqual("1,1,1", TestDatabase.Scalar("SELECT (SELECT COUNT(*) FROM Companies) || ',' || (SELECT COUNT(*) FROM CompanyAddress)"
@@ -114,15 +114,27 @@ namespace TestCompaniesBOModel {
             form.Close();
         }
 
-        private static void FillCompany(CompanyMaintenance form) {
+        [TestMethod()]
+        public void Company2IsSavedWithTheAddressOfItsAddressPanel() {
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
+            CompanyMaintenance2 form = Open<CompanyMaintenance2>();
+            Click(form, "New");
+            FillCompany(form, Field<Control>(form, "addressInfo1"));
+            Click(form, "Save");
+            Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
+                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND a.Addr1 = '1 Jalan'"));
+            form.Close();
+        }
+
+        private static void FillCompany(Form form, Control address) {
             Field<Textbox>(form, "txtCompanyName").Text = "Sollazo";
             Field<Textbox>(form, "txtRegNo").Text = "R1";
-            Field<System.Windows.Forms.ComboBox>(form, "cboAddressType").SelectedValue = AddressType.Office;
-            Field<System.Windows.Forms.ComboBox>(form, "cboCountry").SelectedValue = 1;
-            Field<System.Windows.Forms.ComboBox>(form, "cboState").SelectedValue = 1;
-            Field<Textbox>(form, "txtAddr1").Text = "1 Jalan";
-            Field<Textbox>(form, "txtCity").Text = "Ipoh";
-            Field<Textbox>(form, "txtPostal").Text = "30000";
+            Field<System.Windows.Forms.ComboBox>(address, "cboAddressType").SelectedValue = AddressType.Office;
+            Field<System.Windows.Forms.ComboBox>(address, "cboCountry").SelectedValue = 1;
+            Field<System.Windows.Forms.ComboBox>(address, "cboState").SelectedValue = 1;
+            Field<Textbox>(address, "txtAddr1").Text = "1 Jalan";
+            Field<Textbox>(address, "txtCity").Text = "Ipoh";
+            Field<Textbox>(address, "txtPostal").Text = "30000";
             Field<System.Windows.Forms.ComboBox>(form, "comboBox1").SelectedValue = ContactType.Office;
             Field<Textbox>(form, "textbox3").Text = "Lee";
         }

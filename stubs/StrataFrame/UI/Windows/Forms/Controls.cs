@@ -6,7 +6,10 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;
+    using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
+    using MicroFour.StrataFrame.Business;
 
     /// <summary>
     /// A band across the top of a form showing HeaderImage, Title and DetailText.
@@ -129,8 +132,29 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// Set on a form, ParentContainer gives the user control the form's business objects: each of
+    /// its business object fields whose name and type a field of the form has is replaced by the
+    /// form's one, as ChildFormDialog does for a child form.
+    /// </summary>
     public class UserControl : System.Windows.Forms.UserControl
     {
-        public ContainerControl ParentContainer { get; set; }
+        private ContainerControl _ParentContainer;
+
+        public ContainerControl ParentContainer
+        {
+            get { return _ParentContainer; }
+            set
+            {
+                _ParentContainer = value;
+                if (!(value is BaseForm)) return;
+                foreach (FieldInfo own in ChildFormDialog.Fields(GetType()).Where(f => typeof(BusinessLayer).IsAssignableFrom(f.FieldType)).ToList())
+                {
+                    FieldInfo formField = ChildFormDialog.Fields(value.GetType()).FirstOrDefault(f => f.Name == own.Name && f.FieldType == own.FieldType);
+                    object shared = formField == null ? null : formField.GetValue(value);
+                    if (shared != null) ChildFormDialog.Swap(this, own, own.GetValue(this), shared);
+                }
+            }
+        }
     }
 }

@@ -72,7 +72,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
             return root.Controls.Cast<Control>().Select(c => FindOwner(c, typeName)).FirstOrDefault(c => c != null);
         }
 
-        private static IEnumerable<FieldInfo> Fields(Type type)
+        internal static IEnumerable<FieldInfo> Fields(Type type)
         {
             for (Type t = type; t != null; t = t.BaseType)
             {
@@ -89,7 +89,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         /// and the BusinessObject or ParentBusinessObject of the controls and components in its
         /// fields.
         /// </summary>
-        private static void Swap(Control owner, FieldInfo field, object from, object to)
+        internal static void Swap(Control owner, FieldInfo field, object from, object to)
         {
             field.SetValue(owner, to);
             foreach (object part in Fields(owner.GetType()).Select(f => f.GetValue(owner)).Where(v => v is Component).Concat(new object[] { owner }))
