@@ -1,4 +1,5 @@
 namespace TestCompaniesBOModel {
+    using System.Linq;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using MicroFour.StrataFrame.Business;
     using MicroFour.StrataFrame.Data;
@@ -58,6 +59,29 @@ namespace TestCompaniesBOModel {
 
             Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
                 + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.AddressTypeID = 5 AND t.ContactTypeID = 2"));
+        }
+
+        [TestMethod()]
+        public void NextCompanyShowsItsFirstStoredAddress() {
+            TestDatabase.Scalar("INSERT INTO Companies (Name, RegNo) VALUES ('Sollazo', '1'), ('Nippon', '2');"
+                + " INSERT INTO CompanyAddress (CompanyID, AddressTypeID, Addr1) VALUES (2, 3, '1 Ginza'), (2, 5, '2 Ueno')");
+            CompaniesBOModel model = new CompaniesBOModel(new CompaniesBO(), new CompanyAddressBO(), new CompanyContactsBO());
+            model.CompaniesBO.FillAll();
+            model.CompanyAddressBO.FillByParentPrimaryKey(2);
+            model.CompaniesBO.Navigate(BusinessNavigationDirection.Next, 0);
+            Assert.AreEqual("1 Ginza", model.CompanyAddressBO.Addr1);
+            Assert.AreEqual("", model.CompanyAddressBO.Addr2);
+        }
+
+        [TestMethod()]
+        public void ExchangeRateWithoutRateAndUnitFailsSave() {
+            ExRates rates = new ExRates();
+            rates.Add();
+            rates.CurrencyID = 1;
+            rates.ExCurrencyID = 2;
+            Assert.AreEqual(SaveUndoResult.FailedValidation, rates.Save());
+            CollectionAssert.AreEqual(new[] { "unit", "Rate" }, rates.BrokenRules.Select(r => r.FieldName).ToArray());
+            Assert.AreEqual(0L, TestDatabase.Scalar("SELECT COUNT(*) FROM ExRates"));
         }
 
         [TestMethod()]

@@ -111,10 +111,10 @@ namespace SOLLAZO.Inventory.BusinessObject.Composite
         private void CompaniesBONavigatedEventHandler(
             MicroFour.StrataFrame.Business.NavigatedEventArgs e)
         {
-            // Each child moves to the same absolute index as the company's current row, so the
-            // child rows must line up with the company rows index for index.
-            CompanyAddressBO.Navigate(MicroFour.StrataFrame.Business.BusinessNavigationDirection.Absolute, e.CurrentRowIndex);
-            CompanyContactsBO.Navigate(MicroFour.StrataFrame.Business.BusinessNavigationDirection.Absolute, e.CurrentRowIndex);
+            // The children are filtered to the current company's rows, so each moves to the first
+            // of those rows.
+            CompanyAddressBO.Navigate(MicroFour.StrataFrame.Business.BusinessNavigationDirection.First, 0);
+            CompanyContactsBO.Navigate(MicroFour.StrataFrame.Business.BusinessNavigationDirection.First, 0);
         }
 
         #region BO Accessor

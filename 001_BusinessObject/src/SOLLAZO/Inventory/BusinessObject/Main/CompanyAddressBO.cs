@@ -345,9 +345,9 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             {
                 object value = CurrentRow["AddressTypeID"];
 
-                // This is the only getter that handles DBNull. The others cast straight from
-                // CurrentRow, so they throw InvalidCastException while their column is still
-                // DBNull.
+                // This getter and those of the optional lines Addr2 to Addr4 handle DBNull. The
+                // others cast straight from CurrentRow, so they throw InvalidCastException while
+                // their column is still DBNull.
                 if (value == DBNull.Value)
                 {
                     return AddressType.None;
@@ -385,7 +385,8 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
         {
             get
             {
-                return (String)CurrentRow["Addr2"];
+                object value = CurrentRow["Addr2"];
+                return value == DBNull.Value ? String.Empty : (String)value;
             }
             set
             {
@@ -400,7 +401,8 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
         {
             get
             {
-                return (String)CurrentRow["Addr3"];
+                object value = CurrentRow["Addr3"];
+                return value == DBNull.Value ? String.Empty : (String)value;
             }
             set
             {
@@ -415,7 +417,8 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
         {
             get
             {
-                return (String)CurrentRow["Addr4"];
+                object value = CurrentRow["Addr4"];
+                return value == DBNull.Value ? String.Empty : (String)value;
             }
             set
             {
@@ -557,7 +560,8 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 
 			/// <summary>
 			/// The value is read through the typed property, so it throws on DBNull the same way
-			/// the property does. AddressTypeID is the exception and yields AddressType.None.
+			/// the property does. The exceptions are AddressTypeID, which yields AddressType.None,
+			/// and Addr2 to Addr4, which yield an empty string.
 			/// </summary>
 			public override object GetValue(object component) 
 			{

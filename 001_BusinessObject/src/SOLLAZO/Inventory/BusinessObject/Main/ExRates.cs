@@ -263,16 +263,16 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
       requiredField1.FieldType = System.Data.SqlDbType.Int;
 
       //Required field field name
-      requiredField2.FieldName = "StartDate";
-      requiredField2.FieldType = System.Data.SqlDbType.DateTime;
+      requiredField2.FieldName = "CurrencyID";
+      requiredField2.FieldType = System.Data.SqlDbType.Int;
 
       //Required field field name
-      requiredField3.FieldName = "EndDate";
-      requiredField3.FieldType = System.Data.SqlDbType.DateTime;
+      requiredField3.FieldName = "unit";
+      requiredField3.FieldType = System.Data.SqlDbType.Int;
 
       //Required field field name
-      requiredField4.FieldName = "ExRate";
-      requiredField4.FieldType = System.Data.SqlDbType.Decimal;
+      requiredField4.FieldName = "Rate";
+      requiredField4.FieldType = System.Data.SqlDbType.Money;
 
       RequiredFields.AddRange(new RequiredField[] { 
         requiredField1, 
