@@ -23,9 +23,9 @@ namespace TestCompaniesBOModel {
 
         /// <summary>
         /// Runs act on the next window of type T once it shows modally; a failure closes it and is
-        /// thrown again by Check.
+        /// thrown again by Check. Returns the Idle handler that waits for the window.
         /// </summary>
-        private void WhenShown<T>(Action<T> act) where T : Form {
+        private EventHandler WhenShown<T>(Action<T> act) where T : Form {
             EventHandler idle = null;
             idle = delegate {
                 T window = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Modal);
@@ -35,6 +35,7 @@ namespace TestCompaniesBOModel {
                 catch (Exception e) { error = e; window.Close(); }
             };
             Application.Idle += idle;
+            return idle;
         }
 
         private void Check() {
@@ -75,8 +76,12 @@ namespace TestCompaniesBOModel {
             CountryMaintenance form = FormTest.Open<CountryMaintenance>();
             FormTest.Click(form, "New");
             WhenShown<RegionAddForm>(window => {
-                FormTest.Field<Textbox>(window, "txtDescr").Text = "Asia";
+                // Nothing typed: the save fails and the dialog stays open for the next try.
                 FormTest.Field<System.Windows.Forms.Button>(window, "cmdOK").PerformClick();
+                WhenShown<RegionAddForm>(again => {
+                    FormTest.Field<Textbox>(again, "txtDescr").Text = "Asia";
+                    FormTest.Field<System.Windows.Forms.Button>(again, "cmdOK").PerformClick();
+                });
             });
             Link(form, "lnkRegion_LinkClicked");
             Check();
@@ -90,8 +95,11 @@ namespace TestCompaniesBOModel {
             CompanyMaintenance form = FormTest.Open<CompanyMaintenance>();
             FormTest.Click(form, "New");
             WhenShown<CountryAddForm>(window => {
-                FormTest.Field<Textbox>(window, "txtDescr").Text = "Malaysia";
                 FormTest.Field<System.Windows.Forms.Button>(window, "cmdOK").PerformClick();
+                WhenShown<CountryAddForm>(again => {
+                    FormTest.Field<Textbox>(again, "txtDescr").Text = "Malaysia";
+                    FormTest.Field<System.Windows.Forms.Button>(again, "cmdOK").PerformClick();
+                });
             });
             Link(form, "lnkCountry_LinkClicked");
             Check();
@@ -105,6 +113,25 @@ namespace TestCompaniesBOModel {
             Check();
             Assert.AreEqual("Perak", FormTest.Field<System.Windows.Forms.ComboBox>(form, "cboState").Text);
             Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM States s JOIN Countries c ON c.CountryID = s.CountryID WHERE c.Descr = 'Malaysia'"));
+            form.Close();
+        }
+
+        [TestMethod()]
+        public void StateLinkWithoutACountryAddsNoState() {
+            CompanyMaintenance form = FormTest.Open<CompanyMaintenance>();
+            FormTest.Click(form, "New");
+            EventHandler addState = WhenShown<StateAddForm>(window => {
+                FormTest.Field<Textbox>(window, "textbox1").Text = "Perak";
+                FormTest.Field<System.Windows.Forms.Button>(window, "cmdOK").PerformClick();
+            });
+            try {
+                Link(form, "lnkState_LinkClicked");
+            }
+            finally {
+                Application.Idle -= addState;
+            }
+            Check();
+            Assert.AreEqual(0L, TestDatabase.Scalar("SELECT COUNT(*) FROM States"));
             form.Close();
         }
     }

@@ -88,20 +88,31 @@ namespace TestCompaniesBOModel {
         }
 
         [TestMethod()]
+        public void LocationOpenedAsNewStartsANewRecord() {
+            LocationMaintenance form = new LocationMaintenance(true);
+            form.Show();
+            Application.DoEvents();
+            Assert.IsFalse(Field<Textbox>(form, "textbox1").ReadOnly);
+            form.Close();
+        }
+
+        [TestMethod()]
         public void CompanyIsSavedWithAddressAndContact() {
-            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
+                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
             CompanyMaintenance form = Open<CompanyMaintenance>();
             Click(form, "New");
             FillCompany(form, form);
             Click(form, "Save");
             Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
-                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND t.ContactPerson = 'Lee'"));
+                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND t.ContactPerson = 'Lee' AND c.CurrencyID = 1"));
             form.Close();
         }
 
         [TestMethod()]
         public void UndoOfANewCompanyLeavesNoRowsToSave() {
-            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
+                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
             CompanyMaintenance form = Open<CompanyMaintenance>();
             Click(form, "New");
             Click(form, "Undo");
@@ -116,19 +127,21 @@ namespace TestCompaniesBOModel {
 
         [TestMethod()]
         public void Company2IsSavedWithTheAddressOfItsAddressPanel() {
-            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1)");
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
+                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
             CompanyMaintenance2 form = Open<CompanyMaintenance2>();
             Click(form, "New");
             FillCompany(form, Field<Control>(form, "addressInfo1"));
             Click(form, "Save");
             Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
-                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND a.Addr1 = '1 Jalan'"));
+                + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND a.Addr1 = '1 Jalan' AND c.CurrencyID = 1"));
             form.Close();
         }
 
         private static void FillCompany(Form form, Control address) {
             Field<Textbox>(form, "txtCompanyName").Text = "Sollazo";
             Field<Textbox>(form, "txtRegNo").Text = "R1";
+            Field<System.Windows.Forms.ComboBox>(form, "cboCurrency").SelectedValue = 1;
             Field<System.Windows.Forms.ComboBox>(address, "cboAddressType").SelectedValue = AddressType.Office;
             Field<System.Windows.Forms.ComboBox>(address, "cboCountry").SelectedValue = 1;
             Field<System.Windows.Forms.ComboBox>(address, "cboState").SelectedValue = 1;

@@ -577,7 +577,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             // dateTimePicker1
             // 
             this.dateTimePicker1.BusinessObjectEvaluated = true;
-            this.dateTimePicker1.CustomFormat = "dd/mm/yyyy";
+            this.dateTimePicker1.CustomFormat = "dd/MM/yyyy";
             this.dateTimePicker1.Location = new System.Drawing.Point(81, 24);
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new System.Drawing.Size(115, 20);

@@ -93,7 +93,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
 
         private void barMain_Click(object sender, System.EventArgs e)
         {
-            mnuMain.Show();
+            mnuMain.Show(System.Windows.Forms.Cursor.Position);
         }
         private void barCountryMaintenance_Click(object sender, System.EventArgs e)
         {

@@ -86,6 +86,12 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 
         private void lnkState_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            // A new state needs the country it belongs to.
+            if (this.cboCountry.SelectedValue == null)
+            {
+                return;
+            }
+
             // Load the chosen country into countriesBO before Add, because statesBO has
             // countriesBO as its parent and the new state row takes its parent key from
             // countriesBO's current row.

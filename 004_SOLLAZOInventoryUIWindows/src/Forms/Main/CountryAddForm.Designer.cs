@@ -150,7 +150,6 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             // 
             // cmdOK
             // 
-            this.cmdOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.cmdOK.Location = new System.Drawing.Point(256, 180);
             this.cmdOK.Name = "cmdOK";
             this.cmdOK.ParentContainer = this;

@@ -39,9 +39,13 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 			// for add forms, we must check to see if there is anything to save
 			if (this.PrimaryBusinessObject.IsDirty)
 			{
-				// use same Save routine
-				this.Save();
+				// use same Save routine; if it fails, the form stays open so the entry can be corrected
+				if (this.Save() != MicroFour.StrataFrame.Data.SaveUndoResult.Success)
+				{
+					return;
+				}
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void cmdCancel_Click(object sender, EventArgs e)

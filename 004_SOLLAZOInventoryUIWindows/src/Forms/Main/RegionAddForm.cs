@@ -37,15 +37,18 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 		}
 
 		/// <summary>
-		/// The button's DialogResult closes the form after this handler runs, and an untouched
-		/// record is never saved.
+		/// Closes the form with OK unless the save fails, and an untouched record is never saved.
 		/// </summary>
 		private void cmdOK_Click(object sender, EventArgs e)
 		{
 			if(this.regionsBO.IsDirty)
 			{
-				this.Save();
+				if(this.Save() != SaveUndoResult.Success)
+				{
+					return;
+				}
 			}
+			this.DialogResult = DialogResult.OK;
 	
 		}
 
@@ -160,7 +163,6 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 			// 
 			// cmdOK
 			// 
-			this.cmdOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.cmdOK.Location = new System.Drawing.Point(276, 155);
 			this.cmdOK.Name = "cmdOK";
 			this.cmdOK.ParentContainer = this;

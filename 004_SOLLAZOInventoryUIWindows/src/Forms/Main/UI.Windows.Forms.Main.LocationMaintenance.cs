@@ -286,6 +286,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
             this.Name = "LocationMaintenance";
             this.PrimaryBusinessObject = this.locationsBO;
             this.Text = "LocationMaintenance";
+            this.Load += new System.EventHandler(this.LocationMaintenance_Load);
             this.ToolStripContainer1.ContentPanel.ResumeLayout(false);
             this.ToolStripContainer1.TopToolStripPanel.ResumeLayout(false);
             this.ToolStripContainer1.TopToolStripPanel.PerformLayout();
