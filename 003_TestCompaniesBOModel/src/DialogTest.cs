@@ -38,6 +38,20 @@ namespace TestCompaniesBOModel {
             return idle;
         }
 
+        /// <summary>
+        /// On the add dialog T, presses OK with nothing typed, which fails the save and must leave
+        /// the dialog open, then types the description and presses OK again.
+        /// </summary>
+        private void AddAfterAnEmptyOK<T>(string description) where T : Form {
+            WhenShown<T>(window => {
+                FormTest.Field<System.Windows.Forms.Button>(window, "cmdOK").PerformClick();
+                WhenShown<T>(again => {
+                    FormTest.Field<Textbox>(again, "txtDescr").Text = description;
+                    FormTest.Field<System.Windows.Forms.Button>(again, "cmdOK").PerformClick();
+                });
+            });
+        }
+
         private void Check() {
             if (error != null) throw error;
         }
@@ -75,14 +89,7 @@ namespace TestCompaniesBOModel {
         public void RegionLinkAddsARegionAndSelectsIt() {
             CountryMaintenance form = FormTest.Open<CountryMaintenance>();
             FormTest.Click(form, "New");
-            WhenShown<RegionAddForm>(window => {
-                // Nothing typed: the save fails and the dialog stays open for the next try.
-                FormTest.Field<System.Windows.Forms.Button>(window, "cmdOK").PerformClick();
-                WhenShown<RegionAddForm>(again => {
-                    FormTest.Field<Textbox>(again, "txtDescr").Text = "Asia";
-                    FormTest.Field<System.Windows.Forms.Button>(again, "cmdOK").PerformClick();
-                });
-            });
+            AddAfterAnEmptyOK<RegionAddForm>("Asia");
             Link(form, "lnkRegion_LinkClicked");
             Check();
             Assert.AreEqual("Asia", FormTest.Field<System.Windows.Forms.ComboBox>(form, "cboRegion").Text);
@@ -94,13 +101,7 @@ namespace TestCompaniesBOModel {
         public void CompanyLinksAddACountryAndAStateAndSelectThem() {
             CompanyMaintenance form = FormTest.Open<CompanyMaintenance>();
             FormTest.Click(form, "New");
-            WhenShown<CountryAddForm>(window => {
-                FormTest.Field<System.Windows.Forms.Button>(window, "cmdOK").PerformClick();
-                WhenShown<CountryAddForm>(again => {
-                    FormTest.Field<Textbox>(again, "txtDescr").Text = "Malaysia";
-                    FormTest.Field<System.Windows.Forms.Button>(again, "cmdOK").PerformClick();
-                });
-            });
+            AddAfterAnEmptyOK<CountryAddForm>("Malaysia");
             Link(form, "lnkCountry_LinkClicked");
             Check();
             Assert.AreEqual("Malaysia", FormTest.Field<System.Windows.Forms.ComboBox>(form, "cboCountry").Text);

@@ -98,8 +98,7 @@ namespace TestCompaniesBOModel {
 
         [TestMethod()]
         public void CompanyIsSavedWithAddressAndContact() {
-            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
-                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
+            InsertCompanyLookups();
             CompanyMaintenance form = Open<CompanyMaintenance>();
             Click(form, "New");
             FillCompany(form, form);
@@ -111,8 +110,7 @@ namespace TestCompaniesBOModel {
 
         [TestMethod()]
         public void UndoOfANewCompanyLeavesNoRowsToSave() {
-            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
-                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
+            InsertCompanyLookups();
             CompanyMaintenance form = Open<CompanyMaintenance>();
             Click(form, "New");
             Click(form, "Undo");
@@ -127,8 +125,7 @@ namespace TestCompaniesBOModel {
 
         [TestMethod()]
         public void Company2IsSavedWithTheAddressOfItsAddressPanel() {
-            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
-                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
+            InsertCompanyLookups();
             CompanyMaintenance2 form = Open<CompanyMaintenance2>();
             Click(form, "New");
             FillCompany(form, Field<Control>(form, "addressInfo1"));
@@ -136,6 +133,14 @@ namespace TestCompaniesBOModel {
             Assert.AreEqual(1L, TestDatabase.Scalar("SELECT COUNT(*) FROM Companies c JOIN CompanyAddress a ON a.CompanyID = c.CompanyID"
                 + " JOIN CompanyContacts t ON t.CompanyID = c.CompanyID WHERE a.StateID = 1 AND a.Addr1 = '1 Jalan' AND c.CurrencyID = 1"));
             form.Close();
+        }
+
+        /// <summary>
+        /// The country, state and currency that FillCompany chooses.
+        /// </summary>
+        private static void InsertCompanyLookups() {
+            TestDatabase.Scalar("INSERT INTO Countries (Descr) VALUES ('Malaysia'); INSERT INTO States (Descr, CountryID) VALUES ('Perak', 1);"
+                + " INSERT INTO Currencies (Descr) VALUES ('MYR')");
         }
 
         private static void FillCompany(Form form, Control address) {
