@@ -296,7 +296,6 @@ namespace MicroFour.StrataFrame.Business
                 if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
                 foreach (RequiredField field in RequiredFields)
                 {
-                    if (!_table.Columns.Contains(field.FieldName)) continue;
                     object value = row[field.FieldName];
                     if (value == DBNull.Value || (value is string && ((string)value).Trim().Length == 0))
                     {
