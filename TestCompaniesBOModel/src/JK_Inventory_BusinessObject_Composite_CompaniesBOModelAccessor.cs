@@ -36,13 +36,13 @@ namespace TestCompaniesBOModel {
             }
         }
         
-        internal SOLLAZO.Inventory.BusinessObject.Main.CompanyContactsBO _CompahyContactsBO {
+        internal SOLLAZO.Inventory.BusinessObject.Main.CompanyContactsBO _CompanyContactsBO {
             get {
-                SOLLAZO.Inventory.BusinessObject.Main.CompanyContactsBO ret = ((SOLLAZO.Inventory.BusinessObject.Main.CompanyContactsBO)(m_privateObject.GetField("_CompahyContactsBO")));
+                SOLLAZO.Inventory.BusinessObject.Main.CompanyContactsBO ret = ((SOLLAZO.Inventory.BusinessObject.Main.CompanyContactsBO)(m_privateObject.GetField("_CompanyContactsBO")));
                 return ret;
             }
             set {
-                m_privateObject.SetField("_CompahyContactsBO", value);
+                m_privateObject.SetField("_CompanyContactsBO", value);
             }
         }
         

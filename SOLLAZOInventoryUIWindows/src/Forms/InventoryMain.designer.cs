@@ -23,7 +23,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
         protected System.Windows.Forms.ToolStripSeparator ToolStripSeparator2;
         protected System.Windows.Forms.ToolStrip ToolStrip1;
         protected System.Windows.Forms.ToolStripButton cmdLogout;
-        protected System.Windows.Forms.ToolStripButton ToolStripMenuItem2;
+        protected System.Windows.Forms.ToolStripButton cmdCompany;
         protected System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem4;
         protected System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem5;
         protected System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem10;
@@ -81,7 +81,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
 
         }
 
-        private void ToolStripMenuItem2_Click(object sender, System.EventArgs e)
+        private void cmdCompany_Click(object sender, System.EventArgs e)
         {
             LaunchForm(System.Type.GetType("SOLLAZO.Inventory.UI.Windows.Forms.Main.CompanyMaintenance"));
         }
@@ -247,7 +247,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.purchaseInvoiceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStrip1 = new System.Windows.Forms.ToolStrip();
             this.cmdLogout = new System.Windows.Forms.ToolStripButton();
-            this.ToolStripMenuItem2 = new System.Windows.Forms.ToolStripButton();
+            this.cmdCompany = new System.Windows.Forms.ToolStripButton();
             this.ToolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain = new MicroFour.StrataFrame.UI.Windows.Forms.ThemedContextMenuStrip(this.components);
             this.barCountryMaintenance = new System.Windows.Forms.ToolStripMenuItem();
@@ -517,7 +517,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.ToolStrip1.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.ToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.cmdLogout,
-            this.ToolStripMenuItem2,
+            this.cmdCompany,
             this.toolStripButton1});
             this.ToolStrip1.Location = new System.Drawing.Point(0, 24);
             this.ToolStrip1.Name = "ToolStrip1";
@@ -534,13 +534,13 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms
             this.cmdLogout.Text = "Logout";
             this.cmdLogout.Click += new System.EventHandler(this.cmdLogout_Click);
             // 
-            // ToolStripMenuItem2
+            // cmdCompany
             // 
-            this.ToolStripMenuItem2.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.ToolStripMenuItem2.Name = "ToolStripMenuItem2";
-            this.ToolStripMenuItem2.Size = new System.Drawing.Size(56, 22);
-            this.ToolStripMenuItem2.Text = "Company";
-            this.ToolStripMenuItem2.Click += new System.EventHandler(this.ToolStripMenuItem2_Click);
+            this.cmdCompany.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.cmdCompany.Name = "cmdCompany";
+            this.cmdCompany.Size = new System.Drawing.Size(56, 22);
+            this.cmdCompany.Text = "Company";
+            this.cmdCompany.Click += new System.EventHandler(this.cmdCompany_Click);
             // 
             // ToolStripMenuItem10
             // 

@@ -26,7 +26,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 			/// Created with the components container, so it is disposed along with the form.
 			/// </summary>
 			private SOLLAZO.Inventory.BusinessObject.Main.RegionsBO regionsBO;
-			private MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel linklabel1;
+			private MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel lnkRegion;
 			private System.ComponentModel.IContainer components = null;
 					
 			public RegionMaintenance()
@@ -35,7 +35,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 				InitializeComponent();
 			}
 
-			private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+			private void lnkRegion_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 			{
 
 			}
@@ -73,7 +73,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 				this.label1 = new MicroFour.StrataFrame.UI.Windows.Forms.Label();
 				this.textbox1 = new MicroFour.StrataFrame.UI.Windows.Forms.Textbox();
 				this.MaintenanceFormToolStrip1 = new MicroFour.StrataFrame.UI.Windows.Forms.MaintenanceFormToolStrip();
-				this.linklabel1 = new MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel();
+				this.lnkRegion = new MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel();
 				this.regionsBO = new SOLLAZO.Inventory.BusinessObject.Main.RegionsBO(this.components);
 				this.ToolStripContainer1.ContentPanel.SuspendLayout();
 				this.ToolStripContainer1.TopToolStripPanel.SuspendLayout();
@@ -164,15 +164,15 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.Main
 				// 
 				// lnkRegion
 				// 
-				this.linklabel1.AutoSize = true;
-				this.linklabel1.IgnoreManageReadOnlyState = true;
-				this.linklabel1.Location = new System.Drawing.Point(33, 58);
-				this.linklabel1.Name = "lnkRegion";
-				this.linklabel1.ParentContainer = this;
-				this.linklabel1.Size = new System.Drawing.Size(44, 13);
-				this.linklabel1.TabIndex = 6;
-				this.linklabel1.TabStop = true;
-				this.linklabel1.Text = "Region:";
+				this.lnkRegion.AutoSize = true;
+				this.lnkRegion.IgnoreManageReadOnlyState = true;
+				this.lnkRegion.Location = new System.Drawing.Point(33, 58);
+				this.lnkRegion.Name = "lnkRegion";
+				this.lnkRegion.ParentContainer = this;
+				this.lnkRegion.Size = new System.Drawing.Size(44, 13);
+				this.lnkRegion.TabIndex = 6;
+				this.lnkRegion.TabStop = true;
+				this.lnkRegion.Text = "Region:";
 				// 
 				// regionsBO
 				// 

@@ -250,17 +250,17 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 		/// base class CreateTableSchema() method <b>before</b> any other code.</para></remarks>
 		protected override DataColumn[] CreateTableSchema()
 		{
-			DataColumn[] PrimaryKey = new DataColumn[4];
-			// Key: CompanyID
-			PrimaryKey[0] = new DataColumn("CompanyID", typeof(System.Int32));
-			// Key: Name
-			PrimaryKey[1] = new DataColumn("Name", typeof(System.String));
-			// Key: RegNo
-			PrimaryKey[2] = new DataColumn("RegNo", typeof(System.String));
-			// Key: CurrencyID
-			PrimaryKey[3] = new DataColumn("CurrencyID", typeof(System.Int32));
+			DataColumn[] columns = new DataColumn[4];
+			// Column: CompanyID
+			columns[0] = new DataColumn("CompanyID", typeof(System.Int32));
+			// Column: Name
+			columns[1] = new DataColumn("Name", typeof(System.String));
+			// Column: RegNo
+			columns[2] = new DataColumn("RegNo", typeof(System.String));
+			// Column: CurrencyID
+			columns[3] = new DataColumn("CurrencyID", typeof(System.Int32));
 			
-			return PrimaryKey;
+			return columns;
 
 		}
 

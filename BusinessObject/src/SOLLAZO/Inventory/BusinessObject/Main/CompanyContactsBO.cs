@@ -150,16 +150,16 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 		/// </summary>
 		protected override DataColumn[] CreateTableSchema()
 		{
-			DataColumn[] TableSchema = new DataColumn[8];
-			TableSchema[0] = new DataColumn("CompanyID", typeof(Int32));
-			TableSchema[1] = new DataColumn("ContactTypeID", typeof(Int32));
-			TableSchema[2] = new DataColumn("PhoneNo", typeof(String));
-			TableSchema[3] = new DataColumn("MobileNo", typeof(String));
-			TableSchema[4] = new DataColumn("FaxNo", typeof(String));
-			TableSchema[5] = new DataColumn("Email", typeof(String));
-			TableSchema[6] = new DataColumn("Website", typeof(String));
-			TableSchema[7] = new DataColumn("ContactPerson", typeof(String));
-			return TableSchema;
+			DataColumn[] columns = new DataColumn[8];
+			columns[0] = new DataColumn("CompanyID", typeof(Int32));
+			columns[1] = new DataColumn("ContactTypeID", typeof(Int32));
+			columns[2] = new DataColumn("PhoneNo", typeof(String));
+			columns[3] = new DataColumn("MobileNo", typeof(String));
+			columns[4] = new DataColumn("FaxNo", typeof(String));
+			columns[5] = new DataColumn("Email", typeof(String));
+			columns[6] = new DataColumn("Website", typeof(String));
+			columns[7] = new DataColumn("ContactPerson", typeof(String));
+			return columns;
 		}
 		
 		#region Base Class Property Overrides
@@ -317,12 +317,12 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 			{
 				// A DBNull column reads as ContactType.None instead of throwing. The other column
 				// getters cast directly, so they need a non-null value in the current row.
-				object Temp = CurrentRow["ContactTypeID"];
-				if ((Temp == System.DBNull.Value))
+				object value = CurrentRow["ContactTypeID"];
+				if ((value == System.DBNull.Value))
 				{
 					return ContactType.None;
 				}
-				return ((ContactType)(Temp));
+				return ((ContactType)(value));
 			}
 			set
 			{

@@ -41,13 +41,13 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 			
 			
             
-			RequiredField _RequiredFieldItem7 = new RequiredField();
-			_RequiredFieldItem7.FieldName = "Descr";
-			_RequiredFieldItem7.FieldType = System.Data.SqlDbType.Text;
+			RequiredField descrRequiredField = new RequiredField();
+			descrRequiredField.FieldName = "Descr";
+			descrRequiredField.FieldType = System.Data.SqlDbType.Text;
 			
 			
 
-			this.RequiredFields.AddRange(new RequiredField[] {_RequiredFieldItem7});
+			this.RequiredFields.AddRange(new RequiredField[] {descrRequiredField});
 			
 			
 

@@ -43,21 +43,21 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 			
 			
             
-			RequiredField _RequiredFieldItem8 = new RequiredField();
-			_RequiredFieldItem8.FieldName = "Descr";
-			_RequiredFieldItem8.FieldType = System.Data.SqlDbType.Text;
+			RequiredField descrRequiredField = new RequiredField();
+			descrRequiredField.FieldName = "Descr";
+			descrRequiredField.FieldType = System.Data.SqlDbType.Text;
 			
-			RequiredField _RequiredFieldItem9 = new RequiredField();
-			_RequiredFieldItem9.FieldName = "CompanyID";
-			_RequiredFieldItem9.FieldType = System.Data.SqlDbType.Int;
+			RequiredField companyIDRequiredField = new RequiredField();
+			companyIDRequiredField.FieldName = "CompanyID";
+			companyIDRequiredField.FieldType = System.Data.SqlDbType.Int;
 			
-			RequiredField _RequiredFieldItem0 = new RequiredField();
-			_RequiredFieldItem0.FieldName = "LocationTypeID";
-			_RequiredFieldItem0.FieldType = System.Data.SqlDbType.Variant;
+			RequiredField locationTypeIDRequiredField = new RequiredField();
+			locationTypeIDRequiredField.FieldName = "LocationTypeID";
+			locationTypeIDRequiredField.FieldType = System.Data.SqlDbType.Variant;
 			
 			
 
-			this.RequiredFields.AddRange(new RequiredField[] {_RequiredFieldItem8, _RequiredFieldItem9, _RequiredFieldItem0});
+			this.RequiredFields.AddRange(new RequiredField[] {descrRequiredField, companyIDRequiredField, locationTypeIDRequiredField});
 			
 			
 
