@@ -373,7 +373,7 @@ namespace SOLLAZO.Inventory.UI.Windows.Forms.UserControls
 		{
 			// Set on each click because the designer leaves it null. The host form must derive
 			// from BaseForm or the cast throws.
-			this.CountryAddFormDialog.ParentForm = (BaseForm)(object)this.ParentForm;
+			this.CountryAddFormDialog.ParentForm = (BaseForm)this.ParentForm;
 			if(this.CountryAddFormDialog.ShowDialog() == DialogResult.OK)
 			{
 				// countriesBO is shared with the dialog, so it holds the new country. Selecting it

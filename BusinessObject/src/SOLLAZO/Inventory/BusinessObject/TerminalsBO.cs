@@ -401,7 +401,7 @@ namespace SOLLAZO.Inventory.BusinessObject
             // Nothing is raised when there is no subscriber. The cast holds only because
             // CreateNewFieldSecurityEventArgs builds arguments of exactly this generic type; an
             // argument of any other type would throw InvalidCastException here.
-            if (!(CheckFieldSecurity == null)) CheckFieldSecurity(this, (CheckFieldSecurityEventArgs<TerminalsBOFieldNames>)e);
+            if (CheckFieldSecurity != null) CheckFieldSecurity(this, (CheckFieldSecurityEventArgs<TerminalsBOFieldNames>)e);
         }
         #endregion
 

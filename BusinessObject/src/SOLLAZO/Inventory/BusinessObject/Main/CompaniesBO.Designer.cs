@@ -272,7 +272,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 
         protected void AddBrokenRule(CompaniesBOFieldNames Field, string ErrorMessage)
         {
-            base.AddBrokenRule((Enum) Field, ErrorMessage);
+            base.AddBrokenRule(Field, ErrorMessage);
         }
         protected void AddBrokenRule(string FieldName, string ErrorMessage)
         {
@@ -286,7 +286,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 
         protected void AddBrokenRuleByKey(CompaniesBOFieldNames Field, string ErrorMessageKey)
         {
-            base.AddBrokenRuleByKey((Enum) Field, ErrorMessageKey);
+            base.AddBrokenRuleByKey(Field, ErrorMessageKey);
         }
         protected void AddBrokenRuleByKey(string FieldName, string ErrorMessageKey)
         {
@@ -513,11 +513,11 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             _FieldDbTypes.Add("RegNo", DbType.AnsiStringFixedLength);
             _FieldDbTypes.Add("CurrencyID", DbType.Int32);
 
-            _FieldEnums.Add("CompanyID", (Enum) CompaniesBOFieldNames.CompanyID);
-            _FieldEnums.Add("Name", (Enum) CompaniesBOFieldNames.Name);
-            _FieldEnums.Add("RegNo", (Enum) CompaniesBOFieldNames.RegNo);
-            _FieldEnums.Add("CurrencyID", (Enum) CompaniesBOFieldNames.CurrencyID);
-            _FieldEnums.Add("CUSTOM_FIELD", (Enum) CompaniesBOFieldNames.CUSTOM_FIELD);
+            _FieldEnums.Add("CompanyID", CompaniesBOFieldNames.CompanyID);
+            _FieldEnums.Add("Name", CompaniesBOFieldNames.Name);
+            _FieldEnums.Add("RegNo", CompaniesBOFieldNames.RegNo);
+            _FieldEnums.Add("CurrencyID", CompaniesBOFieldNames.CurrencyID);
+            _FieldEnums.Add("CUSTOM_FIELD", CompaniesBOFieldNames.CUSTOM_FIELD);
 
             _FieldLengths.Add("CompanyID", 4);
             _FieldLengths.Add("Name", 50);

@@ -43,18 +43,12 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 		{
 			add
 			{
-				// Delegates cannot be changed in place, so the handler list is copied, combined
-				// and written back. Removing a handler that was never added leaves the list as it
-				// was.
-				CheckFieldSecurityEventHandler Temp = _CheckFieldSecurity;
-				Temp += value;
-				_CheckFieldSecurity = Temp;
+				_CheckFieldSecurity += value;
 			}
 			remove
 			{
-				CheckFieldSecurityEventHandler Temp = _CheckFieldSecurity;
-				Temp -= value;
-				_CheckFieldSecurity = Temp;
+				// Removing a handler that was never added leaves the list as it was.
+				_CheckFieldSecurity -= value;
 			}
 		}
 		

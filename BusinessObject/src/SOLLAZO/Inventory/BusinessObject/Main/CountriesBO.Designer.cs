@@ -221,12 +221,9 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             return columns;
         }
 
-        /// <summary>
-        /// Casting to Enum picks the base overload that takes a field enum.
-        /// </summary>
         protected void AddBrokenRule(CountriesBOFieldNames Field, string ErrorMessage)
         {
-            base.AddBrokenRule((Enum)Field, ErrorMessage);
+            base.AddBrokenRule(Field, ErrorMessage);
         }
 
         protected void AddBrokenRule(string FieldName, string ErrorMessage)
@@ -236,7 +233,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 
         protected void AddBrokenRuleByKey(CountriesBOFieldNames Field, string ErrorMessageKey)
         {
-            base.AddBrokenRuleByKey((Enum)Field, ErrorMessageKey);
+            base.AddBrokenRuleByKey(Field, ErrorMessageKey);
         }
 
         protected void AddBrokenRuleByKey(string FieldName, string ErrorMessageKey)

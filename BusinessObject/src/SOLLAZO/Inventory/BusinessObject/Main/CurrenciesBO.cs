@@ -220,12 +220,9 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             return columns;
         }
 
-        /// <summary>
-        /// Casting to Enum picks the base overload that takes a field enum.
-        /// </summary>
         protected void AddBrokenRule(CurrenciesBOFieldNames Field, string ErrorMessage)
         {
-            base.AddBrokenRule((Enum)Field, ErrorMessage);
+            base.AddBrokenRule(Field, ErrorMessage);
         }
 
         protected void AddBrokenRule(string FieldName, string ErrorMessage)
@@ -235,7 +232,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 
         protected void AddBrokenRuleByKey(CurrenciesBOFieldNames Field, string ErrorMessageKey)
         {
-            base.AddBrokenRuleByKey((Enum)Field, ErrorMessageKey);
+            base.AddBrokenRuleByKey(Field, ErrorMessageKey);
         }
 
         protected void AddBrokenRuleByKey(string FieldName, string ErrorMessageKey)

@@ -229,12 +229,9 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             return columns;
         }
 
-        /// <summary>
-        /// Casting to Enum picks the base overload that takes a field enum.
-        /// </summary>
         protected void AddBrokenRule(StatesBOFieldNames Field, string ErrorMessage)
         {
-            base.AddBrokenRule((Enum)Field, ErrorMessage);
+            base.AddBrokenRule(Field, ErrorMessage);
         }
 
         protected void AddBrokenRule(string FieldName, string ErrorMessage)
@@ -244,7 +241,7 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 
         protected void AddBrokenRuleByKey(StatesBOFieldNames Field, string ErrorMessageKey)
         {
-            base.AddBrokenRuleByKey((Enum)Field, ErrorMessageKey);
+            base.AddBrokenRuleByKey(Field, ErrorMessageKey);
         }
 
         protected void AddBrokenRuleByKey(string FieldName, string ErrorMessageKey)
