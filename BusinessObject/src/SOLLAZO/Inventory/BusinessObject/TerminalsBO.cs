@@ -115,9 +115,9 @@ namespace SOLLAZO.Inventory.BusinessObject
 
             _FieldNativeDbTypes = new Dictionary<string, int>(3)
             {
-                { "TerminalID", 8 },
-                { "Descr", 12 },
-                { "LocationID", 16 }
+                { "TerminalID", (int)SqlDbType.Int },
+                { "Descr", (int)SqlDbType.NVarChar },
+                { "LocationID", (int)SqlDbType.SmallInt }
             };
 
             // Left empty, so no field here is mapped to a permission key.

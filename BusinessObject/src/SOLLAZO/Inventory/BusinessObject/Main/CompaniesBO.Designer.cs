@@ -524,10 +524,10 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             _FieldLengths.Add("RegNo", 15);
             _FieldLengths.Add("CurrencyID", 4);
 
-            _FieldNativeDbTypes.Add("CompanyID", 8);
-            _FieldNativeDbTypes.Add("Name", 12);
-            _FieldNativeDbTypes.Add("RegNo", 3);
-            _FieldNativeDbTypes.Add("CurrencyID", 8);
+            _FieldNativeDbTypes.Add("CompanyID", (int)SqlDbType.Int);
+            _FieldNativeDbTypes.Add("Name", (int)SqlDbType.NVarChar);
+            _FieldNativeDbTypes.Add("RegNo", (int)SqlDbType.Char);
+            _FieldNativeDbTypes.Add("CurrencyID", (int)SqlDbType.Int);
         }
 		
         protected override bool AreCustomDescriptorsEvaluated

@@ -940,16 +940,16 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 			_FieldNativeDbTypes = new Dictionary<string, int>(10);
 			// These codes follow the same grouping as _FieldDbTypes above, and Postal again
 			// differs from the other strings. Change them together when a column type changes.
-			_FieldNativeDbTypes.Add("CompanyID", 8);
-			_FieldNativeDbTypes.Add("AddressTypeID", 8);
-			_FieldNativeDbTypes.Add("Addr1", 12);
-			_FieldNativeDbTypes.Add("Addr2", 12);
-			_FieldNativeDbTypes.Add("Addr3", 12);
-			_FieldNativeDbTypes.Add("Addr4", 12);
-			_FieldNativeDbTypes.Add("City", 12);
-			_FieldNativeDbTypes.Add("Postal", 3);
-			_FieldNativeDbTypes.Add("CountryID", 8);
-			_FieldNativeDbTypes.Add("StateID", 8);
+			_FieldNativeDbTypes.Add("CompanyID", (int)SqlDbType.Int);
+			_FieldNativeDbTypes.Add("AddressTypeID", (int)SqlDbType.Int);
+			_FieldNativeDbTypes.Add("Addr1", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("Addr2", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("Addr3", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("Addr4", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("City", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("Postal", (int)SqlDbType.Char);
+			_FieldNativeDbTypes.Add("CountryID", (int)SqlDbType.Int);
+			_FieldNativeDbTypes.Add("StateID", (int)SqlDbType.Int);
 
 			// This is left empty, so no field here carries a permission key.
 			_FieldPermissionKeys = new Dictionary<string,string>(10);

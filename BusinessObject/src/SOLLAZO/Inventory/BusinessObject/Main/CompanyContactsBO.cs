@@ -596,14 +596,14 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
 			_FieldLengths.Add("Website", 100);
 			_FieldLengths.Add("ContactPerson", 60);
 			_FieldNativeDbTypes = new Dictionary<string, Int32>(8);
-			_FieldNativeDbTypes.Add("CompanyID", 8);
-			_FieldNativeDbTypes.Add("ContactTypeID", 8);
-			_FieldNativeDbTypes.Add("PhoneNo", 12);
-			_FieldNativeDbTypes.Add("MobileNo", 12);
-			_FieldNativeDbTypes.Add("FaxNo", 12);
-			_FieldNativeDbTypes.Add("Email", 12);
-			_FieldNativeDbTypes.Add("Website", 12);
-			_FieldNativeDbTypes.Add("ContactPerson", 22);
+			_FieldNativeDbTypes.Add("CompanyID", (int)SqlDbType.Int);
+			_FieldNativeDbTypes.Add("ContactTypeID", (int)SqlDbType.Int);
+			_FieldNativeDbTypes.Add("PhoneNo", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("MobileNo", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("FaxNo", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("Email", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("Website", (int)SqlDbType.NVarChar);
+			_FieldNativeDbTypes.Add("ContactPerson", (int)SqlDbType.VarChar);
 			// The map is left empty, so no field is tied to a permission key by this class.
 			_FieldPermissionKeys = new Dictionary<string, string>(8);
 		}

@@ -465,8 +465,8 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             _FieldLengths.Add("Descr", 30);
             
             _FieldNativeDbTypes = new System.Collections.Generic.Dictionary<string, int>(2);
-            _FieldNativeDbTypes.Add("CostCentreID", 8);
-            _FieldNativeDbTypes.Add("Descr", 12);
+            _FieldNativeDbTypes.Add("CostCentreID", (int)SqlDbType.Int);
+            _FieldNativeDbTypes.Add("Descr", (int)SqlDbType.NVarChar);
 			
             // No entries are added, so no field has a permission key.
             _FieldPermissionKeys= new System.Collections.Generic.Dictionary<string, string>(2);

@@ -82,9 +82,9 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             _FieldLengths.Add("RegionID", 4);
 
             _FieldNativeDbTypes = new Dictionary<string, int>(3);
-            _FieldNativeDbTypes.Add("CountryID", 8);
-            _FieldNativeDbTypes.Add("Descr", 12);
-            _FieldNativeDbTypes.Add("RegionID", 8);
+            _FieldNativeDbTypes.Add("CountryID", (int)SqlDbType.Int);
+            _FieldNativeDbTypes.Add("Descr", (int)SqlDbType.NVarChar);
+            _FieldNativeDbTypes.Add("RegionID", (int)SqlDbType.Int);
 
             // Left empty, so no field has a permission key.
             _FieldPermissionKeys = new Dictionary<string, string>(3);

@@ -76,8 +76,8 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             _FieldLengths.Add("Descr", 30);
 
             _FieldNativeDbTypes = new Dictionary<string, int>(2);
-            _FieldNativeDbTypes.Add("CurrencyID", 8);
-            _FieldNativeDbTypes.Add("Descr", 12);
+            _FieldNativeDbTypes.Add("CurrencyID", (int)SqlDbType.Int);
+            _FieldNativeDbTypes.Add("Descr", (int)SqlDbType.NVarChar);
 
             // Left empty, so no field has a permission key.
             _FieldPermissionKeys = new Dictionary<string, string>(2);

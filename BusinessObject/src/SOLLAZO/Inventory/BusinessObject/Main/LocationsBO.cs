@@ -646,11 +646,11 @@ namespace SOLLAZO.Inventory.BusinessObject.Main
             _FieldNativeDbTypes = new System.Collections.Generic.Dictionary<string, int>(5);
             // Per-field native type codes. The Int16 fields share one code, kept in step with
             // FieldDbTypes.
-            _FieldNativeDbTypes.Add("LocationID", 16);
-            _FieldNativeDbTypes.Add("Descr", 12);
-            _FieldNativeDbTypes.Add("LocationTypeID", 16);
-            _FieldNativeDbTypes.Add("CostCentreID", 16);
-            _FieldNativeDbTypes.Add("CompanyID", 16);
+            _FieldNativeDbTypes.Add("LocationID", (int)SqlDbType.SmallInt);
+            _FieldNativeDbTypes.Add("Descr", (int)SqlDbType.NVarChar);
+            _FieldNativeDbTypes.Add("LocationTypeID", (int)SqlDbType.SmallInt);
+            _FieldNativeDbTypes.Add("CostCentreID", (int)SqlDbType.SmallInt);
+            _FieldNativeDbTypes.Add("CompanyID", (int)SqlDbType.SmallInt);
 			
             // No entries are added, so no field has a permission key.
             _FieldPermissionKeys= new System.Collections.Generic.Dictionary<string, string>(5);
